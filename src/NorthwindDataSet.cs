@@ -4,8 +4,23 @@ namespace SQLite_demo
 {
     public partial class NorthwindDataSet : global::System.Data.DataSet
     {
+        NorthwindDataSet.CustomersDataTable tableCustomers; NorthwindDataSet.OrdersDataTable tableOrders;
+
+        public NorthwindDataSet() { BeginInit(); DataSetName = "NorthwindDataSet"; tableCustomers = new NorthwindDataSet.CustomersDataTable(); Tables.Add(tableCustomers); tableOrders = new NorthwindDataSet.OrdersDataTable(); Tables.Add(tableOrders); EndInit(); }
+        public NorthwindDataSet.CustomersDataTable Customers { get { return tableCustomers; } }
+        public NorthwindDataSet.OrdersDataTable Orders { get { return tableOrders; } }
+        /// <summary>
+        /// DataSet itself answers null here. The typed tables' GetTypedTableSchema needs the data
+        /// set's own schema, so it is written out and read back.
+        /// </summary>
+        protected override System.Xml.Schema.XmlSchema GetSchemaSerializable() { System.IO.MemoryStream stream = new System.IO.MemoryStream(); WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null)); stream.Position = 0L; return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream), null); }
+
         public partial class SuppliersDataTable : global::System.Data.TypedTableBase<NorthwindDataSet.SuppliersRow>
         {
+            DataColumn columnSupplierID; DataColumn columnCompanyName; DataColumn columnContactName; DataColumn columnContactTitle; DataColumn columnAddress; DataColumn columnCity; DataColumn columnRegion; DataColumn columnPostalCode; DataColumn columnCountry; DataColumn columnPhone; DataColumn columnFax; DataColumn columnHomePage;
+            NorthwindDataSet.SuppliersRowChangeEventHandler ay; NorthwindDataSet.SuppliersRowChangeEventHandler az; NorthwindDataSet.SuppliersRowChangeEventHandler ba; NorthwindDataSet.SuppliersRowChangeEventHandler bb;
+
+            public SuppliersDataTable() { TableName = "Suppliers"; BeginInit(); InitClass(); EndInit(); }
             public DataColumn PhoneColumn { get { return columnPhone; } }
             public DataColumn FaxColumn { get { return columnFax; } }
             public DataColumn HomePageColumn { get { return columnHomePage; } }
@@ -117,6 +132,77 @@ namespace SQLite_demo
             public event NorthwindDataSet.TerritoriesRowChangeEventHandler TerritoriesRowDeleting;
             public event NorthwindDataSet.TerritoriesRowChangeEventHandler TerritoriesRowDeleted;
             public void AddTerritoriesRow(NorthwindDataSet.TerritoriesRow row) { Rows.Add(row); }
+            internal void InitVars() { columnTerritoryID = base.Columns["TerritoryID"]; columnTerritoryDescription = base.Columns["TerritoryDescription"]; columnRegionID = base.Columns["RegionID"]; }
+            private void InitClass() { columnTerritoryID = new System.Data.DataColumn("TerritoryID", typeof(System.String), null, System.Data.MappingType.Element); base.Columns.Add(columnTerritoryID); columnTerritoryDescription = new System.Data.DataColumn("TerritoryDescription", typeof(System.String), null, System.Data.MappingType.Element); base.Columns.Add(columnTerritoryDescription); columnRegionID = new System.Data.DataColumn("RegionID", typeof(System.Int64), null, System.Data.MappingType.Element); base.Columns.Add(columnRegionID); }
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) { return new NorthwindDataSet.TerritoriesRow(builder); }
+            protected override System.Type GetRowType() { return typeof(NorthwindDataSet.TerritoriesRow); }
+            protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) { base.OnRowChanged(e); if (TerritoriesRowChanged != null) { TerritoriesRowChanged(this, new NorthwindDataSet.TerritoriesRowChangeEvent((NorthwindDataSet.TerritoriesRow)e.Row, e.Action)); } }
+            protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) { base.OnRowChanging(e); if (TerritoriesRowChanging != null) { TerritoriesRowChanging(this, new NorthwindDataSet.TerritoriesRowChangeEvent((NorthwindDataSet.TerritoriesRow)e.Row, e.Action)); } }
+            protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) { base.OnRowDeleted(e); if (TerritoriesRowDeleted != null) { TerritoriesRowDeleted(this, new NorthwindDataSet.TerritoriesRowChangeEvent((NorthwindDataSet.TerritoriesRow)e.Row, e.Action)); } }
+            protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) { base.OnRowDeleting(e); if (TerritoriesRowDeleting != null) { TerritoriesRowDeleting(this, new NorthwindDataSet.TerritoriesRowChangeEvent((NorthwindDataSet.TerritoriesRow)e.Row, e.Action)); } }
+            /// <summary>
+            /// The same schema type as SuppliersDataTable's, under this table's type name.
+            /// </summary>
+            public static System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(System.Xml.Schema.XmlSchemaSet xs) { System.Xml.Schema.XmlSchemaComplexType type = NorthwindDataSet.SuppliersDataTable.GetTypedTableSchema(xs); ((System.Xml.Schema.XmlSchemaAttribute)type.Attributes[1]).FixedValue = "TerritoriesDataTable"; return type; }
         }
+
+        public partial class CustomersDataTable : global::System.Data.TypedTableBase<NorthwindDataSet.CustomersRow>
+        {
+            public CustomersDataTable() { TableName = "Customers"; BeginInit(); InitClass(); EndInit(); }
+            private void InitClass() { foreach (string name in new string[]{"CustomerID", "CompanyName", "ContactName", "ContactTitle", "Address", "City", "Region", "PostalCode", "Country", "Phone", "Fax"}) { base.Columns.Add(new System.Data.DataColumn(name, typeof(System.String), null, System.Data.MappingType.Element)); } }
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) { return new NorthwindDataSet.CustomersRow(builder); }
+            protected override System.Type GetRowType() { return typeof(NorthwindDataSet.CustomersRow); }
+        }
+
+        public partial class OrdersDataTable : global::System.Data.TypedTableBase<NorthwindDataSet.OrdersRow>
+        {
+            public OrdersDataTable() { TableName = "Orders"; BeginInit(); InitClass(); EndInit(); }
+            private void InitClass() { base.Columns.Add(new System.Data.DataColumn("OrderID", typeof(System.Int64), null, System.Data.MappingType.Element)); base.Columns.Add(new System.Data.DataColumn("CustomerID", typeof(System.String), null, System.Data.MappingType.Element)); base.Columns.Add(new System.Data.DataColumn("EmployeeID", typeof(System.Int64), null, System.Data.MappingType.Element)); base.Columns.Add(new System.Data.DataColumn("OrderDate", typeof(System.DateTime), null, System.Data.MappingType.Element)); base.Columns.Add(new System.Data.DataColumn("RequiredDate", typeof(System.DateTime), null, System.Data.MappingType.Element)); base.Columns.Add(new System.Data.DataColumn("ShippedDate", typeof(System.DateTime), null, System.Data.MappingType.Element)); base.Columns.Add(new System.Data.DataColumn("ShipVia", typeof(System.Int64), null, System.Data.MappingType.Element)); base.Columns.Add(new System.Data.DataColumn("Freight", typeof(System.Decimal), null, System.Data.MappingType.Element));
+                foreach (string name in new string[]{"ShipName", "ShipAddress", "ShipCity", "ShipRegion", "ShipPostalCode", "ShipCountry"}) { base.Columns.Add(new System.Data.DataColumn(name, typeof(System.String), null, System.Data.MappingType.Element)); }
+            }
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) { return new NorthwindDataSet.OrdersRow(builder); }
+            protected override System.Type GetRowType() { return typeof(NorthwindDataSet.OrdersRow); }
+        }
+
+        public partial class SuppliersRow : global::System.Data.DataRow { internal SuppliersRow(System.Data.DataRowBuilder rb) : base(rb) { } }
+        public partial class TerritoriesRow : global::System.Data.DataRow { internal TerritoriesRow(System.Data.DataRowBuilder rb) : base(rb) { } }
+        public partial class CustomersRow : global::System.Data.DataRow { internal CustomersRow(System.Data.DataRowBuilder rb) : base(rb) { } }
+        public partial class OrdersRow : global::System.Data.DataRow { internal OrdersRow(System.Data.DataRowBuilder rb) : base(rb) { } }
+
+        public delegate void SuppliersRowChangeEventHandler(object sender, NorthwindDataSet.SuppliersRowChangeEvent e);
+        public delegate void TerritoriesRowChangeEventHandler(object sender, NorthwindDataSet.TerritoriesRowChangeEvent e);
+
+        public class SuppliersRowChangeEvent : global::System.EventArgs
+        {
+            NorthwindDataSet.SuppliersRow eventRow; System.Data.DataRowAction eventAction;
+            public SuppliersRowChangeEvent(NorthwindDataSet.SuppliersRow row, System.Data.DataRowAction action) { eventRow = row; eventAction = action; }
+            public NorthwindDataSet.SuppliersRow Row { get { return eventRow; } }
+            public System.Data.DataRowAction Action { get { return eventAction; } }
+        }
+
+        public class TerritoriesRowChangeEvent : global::System.EventArgs
+        {
+            NorthwindDataSet.TerritoriesRow eventRow; System.Data.DataRowAction eventAction;
+            public TerritoriesRowChangeEvent(NorthwindDataSet.TerritoriesRow row, System.Data.DataRowAction action) { eventRow = row; eventAction = action; }
+            public NorthwindDataSet.TerritoriesRow Row { get { return eventRow; } }
+            public System.Data.DataRowAction Action { get { return eventAction; } }
+        }
+    }
+}
+
+namespace SQLite_demo.NorthwindDataSetTableAdapters
+{
+    public partial class CustomersTableAdapter
+    {
+        /// <summary>
+        /// Reads the whole Customers table from the database that the NorthwindConnectionString
+        /// setting names, and returns the number of rows added.
+        /// </summary>
+        public virtual int Fill(NorthwindDataSet.CustomersDataTable dataTable) { using (System.Data.SQLite.SQLiteDataAdapter adapter = new System.Data.SQLite.SQLiteDataAdapter("SELECT * FROM Customers", Properties.Settings.Default.NorthwindConnectionString)) { return adapter.Fill(dataTable); } }
+    }
+
+    public partial class OrdersTableAdapter
+    {
+        public virtual int Fill(NorthwindDataSet.OrdersDataTable dataTable) { using (System.Data.SQLite.SQLiteDataAdapter adapter = new System.Data.SQLite.SQLiteDataAdapter("SELECT * FROM Orders", Properties.Settings.Default.NorthwindConnectionString)) { return adapter.Fill(dataTable); } }
     }
 }
